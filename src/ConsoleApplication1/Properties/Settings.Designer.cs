@@ -1,0 +1,26 @@
+namespace ConsoleApplication1.Properties {
+    
+    
+    public class Settings : global::System.Configuration.ApplicationSettingsBase {
+        private static Settings m_Value;
+        
+        private static object m_SyncObject = new object();
+
+        public static Settings Value
+        {
+            get {
+                if ((object) m_Value == null) {
+                    System.Threading.Monitor.Enter(m_SyncObject);
+                    if ((object) m_Value == null) {
+                        try {
+                            m_Value = new Settings();
+                        } finally {
+                            System.Threading.Monitor.Exit(m_SyncObject);
+                        }
+                    }
+                }
+                return m_Value;
+            }
+        }
+    }
+}
