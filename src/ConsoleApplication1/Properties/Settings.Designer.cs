@@ -11,12 +11,12 @@ namespace ConsoleApplication1.Properties {
             get {
                 if ((object) m_Value == null) {
                     System.Threading.Monitor.Enter(m_SyncObject);
-                    if ((object) m_Value == null) {
-                        try {
+                    try {
+                        if ((object) m_Value == null) {
                             m_Value = new Settings();
-                        } finally {
-                            System.Threading.Monitor.Exit(m_SyncObject);
                         }
+                    } finally {
+                        System.Threading.Monitor.Exit(m_SyncObject);
                     }
                 }
                 return m_Value;
