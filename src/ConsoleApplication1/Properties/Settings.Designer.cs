@@ -9,10 +9,10 @@ namespace ConsoleApplication1.Properties {
         public static Settings Value
         {
             get {
-                if ((object) m_Value == null) {
+                if (m_Value == null) {
                     System.Threading.Monitor.Enter(m_SyncObject);
                     try {
-                        if ((object) m_Value == null) {
+                        if (m_Value == null) {
                             m_Value = new Settings();
                         }
                     } finally {
