@@ -15,8 +15,7 @@ namespace ConsoleApplication1.Properties {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if ((_resMgr == null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("ConsoleApplication1.Properties.Resources", typeof(Resources).Assembly);
-                    _resMgr = temp;
+                    _resMgr = new global::System.Resources.ResourceManager("ConsoleApplication1.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return _resMgr;
             }
